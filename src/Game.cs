@@ -153,9 +153,9 @@ public partial class Game : MonoBehaviour {
                 int index = officeobjects.FindIndex(x => x.name == Officez[1].OfficeShow);
                 officeobjects[index].SetActive(true);
                 switchofyemp();
+                officevalue = 1;
                 officeno = officevalue;
                 Progress();
-                officevalue = 1;
                 stage = 1;
                  // Office 1 advances by 1 per stage, like office 0.
                  Officez[1].startdev++;
@@ -258,9 +258,9 @@ public partial class Game : MonoBehaviour {
                 int index = officeobjects.FindIndex(x => x.name == Officez[2].OfficeShow);
                 officeobjects[index].SetActive(true);
                 switchofyemp();
+                officevalue = 2;
                 officeno = officevalue;
                 Progress();
-                officevalue = 2;
                 stage = 1;
                  // From office 2 onward, startdev jumps by 2 per stage. With otime1 = 10, it
                  // becomes 12, so a threshold of 11 would never match.

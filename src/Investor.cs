@@ -1,0 +1,6 @@
+/// <summary>
+/// What the studio owes its investor.
+/// </summary>
+public class Investor {
+    public static long iloan;
+}
