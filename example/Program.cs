@@ -39,8 +39,9 @@ public static class Program {
             case "slide":
                 return words[1] + " = " + scene.Slide(words[1], float.Parse(words[2], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             case "type":
-                scene.Type(words[1], words.Length > 2 ? words[2] : "");
-                return words[1] + " = \"" + (words.Length > 2 ? words[2] : "") + "\"";
+                string text = words.Length > 2 ? words[2] : "";
+                scene.Type(words[1], text);
+                return words[1] + " = \"" + text + "\"";
             case "wait":
                 scene.Wait(float.Parse(words[1], CultureInfo.InvariantCulture));
                 return "waited " + words[1] + " s";

@@ -12,11 +12,7 @@ namespace UnityEngine
 
         public Transform transform { get { return gameObject.transform; } }
 
-        public string name
-        {
-            get { return gameObject.name; }
-            set { gameObject.name = value; }
-        }
+        public string name { get { return gameObject.name; } }
 
         public T GetComponent<T>()
         {

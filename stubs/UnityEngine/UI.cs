@@ -4,19 +4,12 @@ using System;
 namespace UnityEngine.UI
 {
     /// <summary>
-    /// A value kept within [minValue, maxValue], also when the bounds change.
+    /// A value kept within [0, maxValue], also when maxValue changes.
     /// </summary>
     public class Slider : Component
     {
-        float min;
         float max = 1;
         float current;
-
-        public float minValue
-        {
-            get { return min; }
-            set { min = value; this.value = current; }
-        }
 
         public float maxValue
         {
@@ -27,7 +20,7 @@ namespace UnityEngine.UI
         public float value
         {
             get { return current; }
-            set { current = Math.Clamp(value, min, Math.Max(min, max)); }
+            set { current = Math.Clamp(value, 0, Math.Max(0, max)); }
         }
     }
 
