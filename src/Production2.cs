@@ -139,6 +139,7 @@ public class Production2 : MonoBehaviour
 
         // scg and scs are independent; their order does not matter.
         scg(); scs();
+        oe();
     }
     /// <summary>
     /// Maps the SgSlider level (whole values 1 to 10) to a score for the current sub-genre. Each

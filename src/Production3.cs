@@ -131,6 +131,7 @@ public class Production3 : MonoBehaviour
     {
         sag();
         sug();
+        oe();
     }
     /// <summary>
     /// Maps FirstSlider.value to savale for the sub-genre in SubGenre.Gnrno. Scores run from 0 to

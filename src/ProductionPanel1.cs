@@ -165,6 +165,7 @@ public class ProductionPanel1 : MonoBehaviour {
         SliderchkContent();
         Sliderchklev();
         sliderchkworld();
+        oe();
     }
 
 

@@ -28,11 +28,19 @@ public class OfficeTests : SceneTest {
         Assert.Equal("Production", TextOf("Gstatetext"));
         Assert.True(Shown("ProductionPanel1"));
         Assert.Equal(2, scene.game.stage);
+        Assert.Equal(0, Time.timeScale);
+        paused = scene.game.Officez[0].startdev;
+        scene.Wait(3);
+        Assert.Equal(paused, scene.game.Officez[0].startdev);
+        Assert.False(Shown("ProductionPanel2"));
         NextStage();
+        Assert.True(scene.game.Officez[0].startdev > paused);
         Assert.True(Shown("ProductionPanel2"));
         Assert.Equal(3, scene.game.stage);
+        Assert.Equal(0, Time.timeScale);
         NextStage();
         Assert.True(Shown("ProductionPanel3"));
+        Assert.Equal(0, Time.timeScale);
         Assert.Equal(4, scene.game.stage);
         Assert.Equal("Sky Hopper", TextOf("Oname4"));
 
