@@ -24,7 +24,7 @@ public class Production2 : MonoBehaviour
 
     /// <summary>
     /// Handler for the SgSlider side: if the two sliders together exceed the office's points,
-    /// SgSlider gives back one step, then the remaining-points label is redrawn.
+    /// SgSlider keeps only what SsSlider leaves, then the remaining-points label is redrawn.
     /// </summary>
     public void focuspoint()
     {
@@ -35,17 +35,15 @@ public class Production2 : MonoBehaviour
         // shrinks after each confirmed allocation.
         if (SgSlider.value + SsSlider.value > Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint)
         {
-            // Only one step is removed per call, so an overspend larger than one step is not fully
-            // undone here. Example: focuspoint 8, Sg 5, Ss 4 gives a sum of 9 > 8, Sg drops to 4
-            // and the label shows 0.
-            SgSlider.value--;
+            // The whole overspend is undone. Example: focuspoint 8, Sg 7, Ss 4 gives a sum of
+            // 11 > 8, Sg drops to 4 and the label shows 0.
+            SgSlider.value = Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - SsSlider.value;
         }
         // Remaining points = focuspoint - (Sg + Ss); slider values are floats, so the text comes
         // from a float's ToString.
         focupointtext.text = (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (SgSlider.value + SsSlider.value)).ToString();
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (SgSlider.value + SsSlider.value) < 0)
         {
-            Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint = 0;
             focupointtext.text = "0";
 
         }
@@ -70,13 +68,12 @@ public class Production2 : MonoBehaviour
         officezno = Gamemanager.GetComponent<Game>().officeno;
         if (SgSlider.value + SsSlider.value > Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint)
         {
-            // Same single-step rule as in focuspoint.
-            SsSlider.value--;
+            // Same rule as in focuspoint.
+            SsSlider.value = Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - SgSlider.value;
         }
         focupointtext.text = (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (SgSlider.value + SsSlider.value)).ToString();
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (SgSlider.value + SsSlider.value) < 0)
         {
-            Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint = 0;
             focupointtext.text = "0";
 
 
@@ -241,7 +238,7 @@ public class Production2 : MonoBehaviour
         if (SubGenre.Gnrno == 10)
         {
             if (SgSlider.value == 1f || SgSlider.value == 2f || SgSlider.value == 3f) { sgvale = 1; }
-            if (SgSlider.value == 10f || SgSlider.value == 5f || SgSlider.value == 9f) { sgvale = 2; }
+            if (SgSlider.value == 10f || SgSlider.value == 4f || SgSlider.value == 9f) { sgvale = 2; }
             if (SgSlider.value == 6f || SgSlider.value == 8f) { sgvale = 4; }
             if (SgSlider.value == 7f) { sgvale = 5; }
             if (SgSlider.value == 5f) { sgvale = 3; }
@@ -258,7 +255,7 @@ public class Production2 : MonoBehaviour
             if (SgSlider.value == 10f || SgSlider.value == 3f || SgSlider.value == 4f) { sgvale = 1; }
             if (SgSlider.value == 1f || SgSlider.value == 2f) { sgvale = 0; }
             if (SgSlider.value == 5f || SgSlider.value == 7f) { sgvale = 4; }
-            if (SgSlider.value == 9f) { sgvale = 3; }
+            if (SgSlider.value == 8f) { sgvale = 3; }
             if (SgSlider.value == 6f) { sgvale = 5; }
             if (SgSlider.value == 9f) { sgvale = 2; }
         }
@@ -486,7 +483,7 @@ public class Production2 : MonoBehaviour
             if (SsSlider.value == 10f || SsSlider.value == 8f || SsSlider.value == 9f) { ssvale = 1; }
             if (SsSlider.value == 6f || SsSlider.value == 2f || SsSlider.value == 3f) { ssvale = 3; }
             if (SsSlider.value == 1f) { ssvale = 0; }
-            if (SsSlider.value == 6f) { ssvale = 3; }
+            if (SsSlider.value == 4f) { ssvale = 3; }
             if (SsSlider.value == 7f) { ssvale = 2; }
             if (SsSlider.value == 5f) { ssvale = 5; }
         }
@@ -504,7 +501,7 @@ public class Production2 : MonoBehaviour
             if (SsSlider.value == 1f || SsSlider.value == 2f) { ssvale = 0; }
             if (SsSlider.value == 7f || SsSlider.value == 4f) { ssvale = 3; }
             if (SsSlider.value == 3f) { ssvale = 1; }
-            if (SsSlider.value == 10f || SsSlider.value == 9f) { ssvale = 1; }
+            if (SsSlider.value == 10f || SsSlider.value == 9f || SsSlider.value == 8f) { ssvale = 1; }
             if (SsSlider.value == 5f) { ssvale = 5; }
             if (SsSlider.value == 6f) { ssvale = 4; }
         }

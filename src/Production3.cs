@@ -19,9 +19,9 @@ public class Production3 : MonoBehaviour
 
     /// <summary>
     /// Handler for the first slider. When the two sliders together exceed the office's pool, this
-    /// handler pulls the first slider back by one. Then it refreshes the remaining-points label and
-    /// its colour. The step back is a single unit, so a jump of several units past the limit is
-    /// only partly undone by one call.
+    /// handler pulls the first slider back to what the second leaves. Then it refreshes the
+    /// remaining-points label and its colour, so a jump of several units past the limit is undone
+    /// by one call.
     /// </summary>
     public void focuspoint()
     {
@@ -30,20 +30,18 @@ public class Production3 : MonoBehaviour
         officezno = Gamemanager.GetComponent<Game>().officeno;
         if (FirstSlider.value + SecondSlider.value > Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint)
         {
-            FirstSlider.value = FirstSlider.value - 1;
+            FirstSlider.value = Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - SecondSlider.value;
         }
         focupointtext.text = (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (FirstSlider.value + SecondSlider.value)).ToString();
-        // This branch runs when the sliders still exceed the pool after the step back. It sets the
-        // office's stored pool to 0 and forces the label to "0". Example: pool 5 with sliders at 4
-        // and 3 (sum 7). The first slider steps to 3, the sum becomes 6, and the remainder is -1,
-        // so the pool becomes 0.
+        // This branch runs when the sliders still exceed the pool after the step back, that is when
+        // the second slider alone exceeds it. It forces the label to "0" and leaves the office's
+        // stored pool as it is. Example: pool 2 with the second slider at 3. The first slider
+        // steps to 0, and the remainder is -1.
         if((Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (FirstSlider.value + SecondSlider.value)) < 0)
         { 
-            Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint = 0;
             focupointtext.text = "0";
         }
-        // The colour checks read the pool after the possible reset above. In the example, 0 - 6 is
-        // below zero, so the label turns red even though it reads "0".
+        // In the example, 2 - 3 is below zero, so the label turns red even though it reads "0".
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (FirstSlider.value + SecondSlider.value) < 0)
         {
           focupointtext.color = Color.red;  
@@ -56,20 +54,19 @@ public class Production3 : MonoBehaviour
         }
     }
     /// <summary>
-    /// Mirror of focuspoint for the second slider. Here the second slider is the one pulled back by
-    /// one when the total exceeds the pool, and the label and colour logic are the same.
+    /// Mirror of focuspoint for the second slider. Here the second slider is the one pulled back
+    /// when the total exceeds the pool, and the label and colour logic are the same.
     /// </summary>
     public void focuspoint1()
     {
         officezno = Gamemanager.GetComponent<Game>().officeno;
         if (FirstSlider.value + SecondSlider.value > Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint)
         {
-            SecondSlider.value = SecondSlider.value - 1;
+            SecondSlider.value = Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - FirstSlider.value;
         }
         focupointtext.text = (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (FirstSlider.value + SecondSlider.value)).ToString();
         if ((Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (FirstSlider.value + SecondSlider.value)) < 0)
         {
-            Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint = 0;
             focupointtext.text = "0";
         }
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (FirstSlider.value + SecondSlider.value) < 0)
@@ -230,7 +227,7 @@ public class Production3 : MonoBehaviour
             }
           
         }
-        // Sub-genre 5: values 5, 6, 7, 9 and 10 all score 3. No value here sets 4.
+        // Sub-genre 5: values 5 to 10 all score 3. No value here sets 4.
         if (SubGenre.Gnrno == 5)
         {
             if (FirstSlider.value == 1)
@@ -245,7 +242,7 @@ public class Production3 : MonoBehaviour
             {
                 savale = 3;
             }
-            if (FirstSlider.value == 7 || FirstSlider.value == 9 )
+            if (FirstSlider.value == 7 || FirstSlider.value == 8 || FirstSlider.value == 9 )
             {
                 savale = 3;
             }
@@ -658,8 +655,8 @@ public class Production3 : MonoBehaviour
     }
     /// <summary>
     /// Maps SecondSlider.value to suvale using the same pattern as sag. Branch order matters here
-    /// too: for sub-genre 1, value 9 first sets 2 and then 1, so it ends as 1. For sub-genre 7,
-    /// value 9 first sets 3 and then 4, so it ends as 4. Unlisted values keep the previous suvale.
+    /// too: for sub-genre 1, value 9 first sets 2 and then 1, so it ends as 1. Unlisted values
+    /// keep the previous suvale.
     /// </summary>
     void sug()
     {
@@ -776,7 +773,7 @@ public class Production3 : MonoBehaviour
             { 
                 suvale = 1;
             }
-            if (SecondSlider.value == 6 || SecondSlider.value == 5 || SecondSlider.value == 9)
+            if (SecondSlider.value == 6 || SecondSlider.value == 5 || SecondSlider.value == 9 || SecondSlider.value == 10)
             {
                 suvale = 2;
             }
@@ -800,11 +797,10 @@ public class Production3 : MonoBehaviour
             { 
                 suvale = 1;
             }
-            if (SecondSlider.value == 10 || SecondSlider.value == 9)
+            if (SecondSlider.value == 10 || SecondSlider.value == 8)
             { 
                 suvale = 3;
             }
-            // Overrides the score of 3 just given to value 9, so value 9 ends as 4 here.
             if (SecondSlider.value == 9)
             { 
                 suvale = 4;

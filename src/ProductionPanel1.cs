@@ -29,33 +29,30 @@ public class ProductionPanel1 : MonoBehaviour {
 
     /// <summary>
     /// Change handler for the world slider. If the three sliders together exceed the office pool,
-    /// it takes one step back off the world slider and then refreshes the remaining-points label
-    /// and its colour.
+    /// the world slider keeps only what the other two leave, and then the remaining-points label
+    /// and its colour are refreshed.
     /// </summary>
     public void focuspoint()
     {
         officezno = Gamemanager.GetComponent<Game>().officeno;
-        // Read before the label is built so the label shows the total after the step back. It
-        // undoes one step only, so a jump of several points past the pool leaves the total still
-        // over.
+        // Read before the label is built so the label shows the total after the step back. A jump
+        // of several points past the pool is undone whole.
         if (WorldDesign.value + LevelDesign.value + ContentDesign.value > Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint)
         {
-            WorldDesign.value--;
+            WorldDesign.value = Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (LevelDesign.value + ContentDesign.value);
         }
 
         // Remaining points shown as pool minus total, for example pool 8 and sliders 3+2+2 gives
         // "1".
         focupointtext.text = (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value)).ToString();
-        // Still over after the single step back. This writes zero into the office's stored pool
-        // itself, not only into the label.
+        // Still over after the step back, when the other two sliders alone exceed the pool. Only
+        // the label is set to zero; the office's stored pool keeps its points.
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value) < 0)
         {
-            Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint = 0;
             focupointtext.text = ("0");
         }
-        // Tested after the pool write above, so this compares against the new pool of 0. Example:
-        // pool 5 with sliders 4+3 steps world down to 3. The total of 6 leaves -1, the pool
-        // becomes 0, the label reads "0", and this test then sees 0-6 and turns it red.
+        // Example: pool 5 with level 4 and content 3 steps world down to 0. The total of 7 leaves
+        // -2, the label reads "0", and this test turns it red.
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value) < 0)
         {
             focupointtext.color = Color.red;
@@ -73,17 +70,16 @@ public class ProductionPanel1 : MonoBehaviour {
     public void focuspoint1()
     {
         officezno = Gamemanager.GetComponent<Game>().officeno;
-        // Only the level slider gives back a point here, so the other two keep the values the
+        // Only the level slider gives back points here, so the other two keep the values the
         // player set.
         if (WorldDesign.value + LevelDesign.value + ContentDesign.value > Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint)
         {
-            LevelDesign.value--;
+            LevelDesign.value = Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + ContentDesign.value);
         }
         focupointtext.text = (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value)).ToString();
-        // Same pool write to zero as in focuspoint. The colour tests below then compare against 0.
+        // Same label-only zero as in focuspoint; the stored pool keeps its points.
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value) < 0)
         {
-            Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint = 0;
             focupointtext.text = ("0");
         }
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value) < 0)
@@ -101,16 +97,15 @@ public class ProductionPanel1 : MonoBehaviour {
     public void focuspoint2()
     {
         officezno = Gamemanager.GetComponent<Game>().officeno;
-        // Only the content slider gives back a point here.
+        // Only the content slider gives back points here.
         if (WorldDesign.value + LevelDesign.value + ContentDesign.value > Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint)
         {
-            ContentDesign.value--;
+            ContentDesign.value = Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value);
         }
         focupointtext.text = (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value)).ToString();
-        // Same pool write to zero as in focuspoint. The colour tests below then compare against 0.
+        // Same label-only zero as in focuspoint; the stored pool keeps its points.
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value) < 0)
         {
-            Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint = 0;
             focupointtext.text = ("0");
         }
         if (Gamemanager.GetComponent<Game>().Officez[officezno].focuspoint - (WorldDesign.value + LevelDesign.value + ContentDesign.value) < 0)
@@ -480,8 +475,7 @@ public class ProductionPanel1 : MonoBehaviour {
                 prodonelevel = 4;
             }
         }
-        // Genre 13 rates 8 twice. The later check wins, so 8 ends as 4 and 9 as 3. 10 matches no
-        // branch and keeps the previous rating.
+        // Genre 13 rates 8 twice. The later check wins, so 8 ends as 4, and 9 and 10 as 3.
         if (SubGenre.Gnrno == 13)
         {
             if (LevelDesign.value == 1 || LevelDesign.value == 2 || LevelDesign.value == 3 || LevelDesign.value == 4)
@@ -493,7 +487,7 @@ public class ProductionPanel1 : MonoBehaviour {
                 prodonelevel = 2;
             }
 
-            if (LevelDesign.value == 8 || LevelDesign.value == 9)
+            if (LevelDesign.value == 8 || LevelDesign.value == 9 || LevelDesign.value == 10)
             {
                 prodonelevel = 3;
             }
@@ -1008,8 +1002,7 @@ public class ProductionPanel1 : MonoBehaviour {
                 prodoneContent = 4;
             }
         }
-        // Genre 13 rates content 8 twice. The later check makes it 4, and 10 matches no branch and
-        // keeps the previous rating.
+        // Genre 13 rates content 8 twice. The later check makes it 4, and 9 and 10 give 3.
         if (SubGenre.Gnrno == 13)
         {
             if (ContentDesign.value == 1 || ContentDesign.value == 2 || ContentDesign.value == 3 || ContentDesign.value == 4)
@@ -1020,7 +1013,7 @@ public class ProductionPanel1 : MonoBehaviour {
             {
                 prodoneContent = 2;
             }
-            if (ContentDesign.value == 8 || ContentDesign.value == 9)
+            if (ContentDesign.value == 8 || ContentDesign.value == 9 || ContentDesign.value == 10)
             {
                 prodoneContent = 3;
             }
@@ -1756,8 +1749,8 @@ public class ProductionPanel1 : MonoBehaviour {
                 prodoneworld = 4;
             }
         }
-        // Genre 22 world never reaches 4. 8 is set to 2 and then to 3 by the later check, and 7
-        // and 10 match no branch and keep the previous rating.
+        // Genre 22 world never reaches 4. 8 is set to 2 and then to 3 by the later check, which
+        // also gives 10 a 3.
         if (SubGenre.Gnrno == 22)
         {
             if (WorldDesign.value == 1 || WorldDesign.value == 2)
@@ -1768,12 +1761,12 @@ public class ProductionPanel1 : MonoBehaviour {
             {
                 prodoneworld = 1;
             }
-            if (WorldDesign.value == 5 || WorldDesign.value == 6 || WorldDesign.value == 8 || WorldDesign.value == 9)
+            if (WorldDesign.value == 5 || WorldDesign.value == 6 || WorldDesign.value == 7 || WorldDesign.value == 8 || WorldDesign.value == 9)
             {
                 prodoneworld = 2;
             }
             // Overrides the 2 just set for 8.
-            if (WorldDesign.value == 8)
+            if (WorldDesign.value == 8 || WorldDesign.value == 10)
             {
                 prodoneworld = 3;
             }

@@ -84,13 +84,15 @@ public class OfficeTests : SceneTest {
         Assert.Equal(scene.game.Officez[office].oSubGener, Game.subgenername);
     }
 
-    [Fact]
-    public void OfficeOnesPreProductionShowsItsOwnProgressAfterOfficeZeroStaged () {
+    [Theory]
+    [InlineData(1)]
+    [InlineData(2)]
+    public void AnOfficesPreProductionShowsItsOwnProgressAfterOfficeZeroStaged (int office) {
         scene.game.Officez[0].working = true;
-        scene.game.Officez[1].working = true;
-        scene.game.Officez[1].otimefinal = 40;
+        scene.game.Officez[office].working = true;
+        scene.game.Officez[office].otimefinal = 40;
         scene.Wait(3.2f);
-        Assert.Equal(1, scene.game.officeno);
+        Assert.Equal(office, scene.game.officeno);
         Assert.Equal(40, scene.game.progressbar.maxValue);
     }
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 public class PanelTests : SceneTest {
@@ -56,35 +57,74 @@ public class PanelTests : SceneTest {
     }
 
     /// <summary>
-    /// Past the pool the moved slider gives back one step; still over, the pool is emptied and the
-    /// label turns red; on exit the pool stays at 0.
+    /// Past the pool the moved slider keeps only what the others leave. When the other slider
+    /// alone holds more than the pool, the moved one goes to 0 and the label to a red "0"; the
+    /// office keeps its points either way.
     /// </summary>
-    [Fact]
-    public void OverspendingGivesBackOneStepThenEmptiesThePool () {
-        NextStage();
-        NextStage();
+    [Theory]
+    [InlineData(2, "WorldDesign", "LevelDesign")]
+    [InlineData(2, "LevelDesign", "ContentDesign")]
+    [InlineData(2, "ContentDesign", "WorldDesign")]
+    [InlineData(3, "SgSlider", "SsSlider")]
+    [InlineData(3, "SsSlider", "SgSlider")]
+    [InlineData(4, "FirstSlider", "SecondSlider")]
+    [InlineData(4, "SecondSlider", "FirstSlider")]
+    public void ASliderPastThePoolTakesWhatIsLeftAndThePoolKeepsItsPoints (int stage, string moved, string other) {
+        while (scene.game.stage < stage) {
+            NextStage();
+        }
+        string label = "productiontext" + (stage - 1);
         scene.game.Officez[0].focuspoint = 5;
-        Assert.Equal(4, scene.Slide("WorldDesign", 4));
-        Assert.Equal(1, scene.Slide("LevelDesign", 2));
-        Assert.Equal(Color.white, scene.game.productiontext1.color);
-        Assert.Equal(2, scene.Slide("ContentDesign", 3));
-        Assert.Equal(0, scene.game.Officez[0].focuspoint);
-        Assert.Equal("0", TextOf("productiontext1"));
-        Assert.Equal(Color.red, scene.game.productiontext1.color);
-        scene.Press("ProductionPanel1Ok");
-        Assert.Equal(0, scene.game.Officez[0].focuspoint);
+        scene.Slide(other, 3);
+        Assert.Equal(2, scene.Slide(moved, 9));
+        Assert.Equal("0", TextOf(label));
+        Assert.Equal(Color.white, scene.Find(label).GetComponent<Text>().color);
+        Assert.Equal(5, scene.game.Officez[0].focuspoint);
 
-        scene.Wait(4);
-        Assert.Equal(1, scene.Slide("SsSlider", 2));
-        Assert.Equal(Color.red, scene.game.productiontext2.color);
-        scene.Press("Production2Ok");
-        Assert.Equal(0, scene.game.Officez[0].focuspoint);
+        scene.game.Officez[0].focuspoint = 2;
+        Assert.Equal(0, scene.Slide(moved, 1));
+        Assert.Equal("0", TextOf(label));
+        Assert.Equal(Color.red, scene.Find(label).GetComponent<Text>().color);
+        Assert.Equal(2, scene.game.Officez[0].focuspoint);
+    }
 
-        scene.Wait(4);
-        Assert.Equal(2, scene.Slide("FirstSlider", 3));
-        Assert.Equal(Color.red, scene.game.productiontext3.color);
-        scene.Press("Production3Ok");
-        Assert.Equal(0, scene.game.Officez[0].focuspoint);
+    /// <summary>
+    /// Levels that a sub-genre's table once left out, or listed under another level, now score.
+    /// </summary>
+    [Theory]
+    [InlineData("Survival", 2, "LevelDesign", 8, 10, 3)]
+    [InlineData("Survival", 2, "ContentDesign", 8, 10, 3)]
+    [InlineData("Open world", 2, "WorldDesign", 8, 7, 2)]
+    [InlineData("Open world", 2, "WorldDesign", 7, 10, 3)]
+    [InlineData("Adventure", 3, "SgSlider", 5, 4, 2)]
+    [InlineData("Stealth", 3, "SgSlider", 6, 8, 3)]
+    [InlineData("Rhythm", 3, "SsSlider", 5, 4, 3)]
+    [InlineData("Tower defense", 3, "SsSlider", 5, 8, 1)]
+    [InlineData("Strategy", 4, "FirstSlider", 1, 8, 3)]
+    [InlineData("Role-playing", 4, "SecondSlider", 8, 10, 2)]
+    [InlineData("Sports", 4, "SecondSlider", 9, 8, 3)]
+    public void EveryLevelOfASubGenresTableScores (string subGenre, int stage, string slider, float before, float level, int score) {
+        scene.game.Officez[0].oSubGener = subGenre;
+        while (scene.game.stage < stage) {
+            NextStage();
+        }
+        scene.Slide(slider, before);
+        scene.Wait(0.1f);
+        scene.Slide(slider, level);
+        scene.Wait(0.1f);
+        Assert.Equal(score, Score(slider));
+    }
+
+    int Score (string slider) {
+        switch (slider) {
+            case "WorldDesign": return scene.panel1.prodoneworld;
+            case "LevelDesign": return scene.panel1.prodonelevel;
+            case "ContentDesign": return scene.panel1.prodoneContent;
+            case "SgSlider": return scene.panel2.sgvale;
+            case "SsSlider": return scene.panel2.ssvale;
+            case "FirstSlider": return scene.panel3.savale;
+            default: return scene.panel3.suvale;
+        }
     }
 
     [Fact]
