@@ -116,7 +116,7 @@ public class Production2 : MonoBehaviour
     /// Pauses game time while the panel is shown (timeScale 0) and restores normal speed (1) once
     /// it is hidden; exactly one branch applies on each call.
     /// </summary>
-    void oe()
+    void pausetympanel()
     {
         if (thispanel.activeSelf)
         {
@@ -136,7 +136,7 @@ public class Production2 : MonoBehaviour
 
         // scg and scs are independent; their order does not matter.
         scg(); scs();
-        oe();
+        pausetympanel();
     }
     /// <summary>
     /// Maps the SgSlider level (whole values 1 to 10) to a score for the current sub-genre. Each

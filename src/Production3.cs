@@ -108,7 +108,7 @@ public class Production3 : MonoBehaviour
     /// time-scaled updates and animation. Once it is hidden, timeScale returns to 1. The two checks
     /// are complementary, so one of them always applies.
     /// </summary>
-    private void oe()
+    private void pausetympanel()
     {
         if(thispanel.activeSelf)
         {
@@ -128,7 +128,7 @@ public class Production3 : MonoBehaviour
     {
         sag();
         sug();
-        oe();
+        pausetympanel();
     }
     /// <summary>
     /// Maps FirstSlider.value to savale for the sub-genre in SubGenre.Gnrno. Scores run from 0 to

@@ -139,7 +139,7 @@ public class ProductionPanel1 : MonoBehaviour {
         ContentDesign.value = 0;
     }
 
-    void oe()
+    void pausetympanel()
     {
         if (thispanel.activeSelf)
         {
@@ -160,7 +160,7 @@ public class ProductionPanel1 : MonoBehaviour {
         SliderchkContent();
         Sliderchklev();
         sliderchkworld();
-        oe();
+        pausetympanel();
     }
 
 
