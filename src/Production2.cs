@@ -10,8 +10,8 @@ public class Production2 : MonoBehaviour
     public GameObject thispanel;
     public Slider SgSlider, SsSlider;
     /// <summary>
-    /// Scores derived each frame from the slider levels by scg and scs; they keep their last value
-    /// whenever no table entry matches.
+    /// Scores derived each frame from the slider levels by SliderchkSg and SliderchkSs; they keep
+    /// their last value whenever no table entry matches.
     /// </summary>
     public int sgvale, ssvale;
     public GameObject Gamemanager;
@@ -107,7 +107,7 @@ public class Production2 : MonoBehaviour
         // while the panel is inactive.
         thispanel.SetActive(false);
         // Zeroing leaves sgvale and ssvale at their last values, because level 0 has no entry in
-        // scg or scs.
+        // SliderchkSg or SliderchkSs.
         SgSlider.value = 0;
         SsSlider.value = 0;
 
@@ -134,8 +134,8 @@ public class Production2 : MonoBehaviour
     void Update()
     {
 
-        // scg and scs are independent; their order does not matter.
-        scg(); scs();
+        // SliderchkSg and SliderchkSs are independent; their order does not matter.
+        SliderchkSg(); SliderchkSs();
         pausetympanel();
     }
     /// <summary>
@@ -144,7 +144,7 @@ public class Production2 : MonoBehaviour
     /// appears in more than one line the later line wins. Levels that have no entry, including 0,
     /// non-whole values and any Gnrno outside 1 to 22, leave sgvale unchanged.
     /// </summary>
-    void scg()
+    void SliderchkSg()
     {
         // Example: in sub-genre 1, level 8 scores 5 and levels 9 and 10 score 4, so the best score
         // is not at the top of the slider.
@@ -351,7 +351,7 @@ public class Production2 : MonoBehaviour
     /// different levels on the two sliders; for example, in sub-genre 1, SgSlider peaks at 8 and
     /// SsSlider peaks at 9. The same later-line-wins and unmatched-level rules apply.
     /// </summary>
-    void scs()
+    void SliderchkSs()
     {
         if (SubGenre.Gnrno == 1)
         {

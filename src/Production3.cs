@@ -126,8 +126,8 @@ public class Production3 : MonoBehaviour
     /// </summary>
     void Update()
     {
-        sag();
-        sug();
+        SliderchkFirst();
+        SliderchkSecond();
         pausetympanel();
     }
     /// <summary>
@@ -137,7 +137,7 @@ public class Production3 : MonoBehaviour
     /// such as 0, leaves savale at whatever it held before. A Gnrno outside 1 to 22 also leaves it
     /// unchanged.
     /// </summary>
-    void sag()
+    void SliderchkFirst()
     {
         
         // Sub-genre 1: value 7 is the only score of 4, values 6 and 8 score 3, and both ends of
@@ -654,11 +654,11 @@ public class Production3 : MonoBehaviour
         }
     }
     /// <summary>
-    /// Maps SecondSlider.value to suvale using the same pattern as sag. Branch order matters here
-    /// too: for sub-genre 1, value 9 first sets 2 and then 1, so it ends as 1. Unlisted values
-    /// keep the previous suvale.
+    /// Maps SecondSlider.value to suvale using the same pattern as SliderchkFirst. Branch order
+    /// matters here too: for sub-genre 1, value 9 first sets 2 and then 1, so it ends as 1.
+    /// Unlisted values keep the previous suvale.
     /// </summary>
-    void sug()
+    void SliderchkSecond()
     {
        
         if(SubGenre.Gnrno==1)
