@@ -88,7 +88,7 @@ public class LoanManager : MonoBehaviour {
         
         // The int overload of Random.Range excludes its upper bound, so the reward is 10000 to
         // 20000 inclusive.
-        money.Amount += (long)UnityEngine.Random.Range(10000, 20001);
+        money.Amount += UnityEngine.Random.Range(10000, 20001);
         UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject.transform.parent.gameObject.SetActive(false);
     }
 
