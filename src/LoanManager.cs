@@ -48,7 +48,6 @@ public class LoanManager : MonoBehaviour {
 
 
     float s1money;
-    float mu;
     double numStr;
     double numStr1;
     string suffix="";
